@@ -61,7 +61,7 @@ namespace JD_MJQMember.Tests
         }
 
         /// <summary>
-        /// The text of a message box, null for another window.
+        /// The text of a message box (Mono keeps it in msgbox_text), null for another window.
         /// </summary>
         public static string Text(Form box)
         {
