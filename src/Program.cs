@@ -38,8 +38,9 @@ namespace JD_MJQMember
             }
             catch (Exception e)
             {
-                // Every exception in start-up, including one thrown from the login form, ends in
-                // this same already-running message.
+                // Every exception in start-up, including one thrown from the login form, is logged
+                // and ends in this same already-running message.
+                MyLog.WriteErrorLog(e.ToString());
                 MessageBox.Show(Application.ProductName + "，已经运行了！\r\n请勿运行多个程序！");
             }
         }

@@ -107,8 +107,8 @@ namespace JD_MJQMember
             try
             {
                 // Updates the shared settings before writing the file, so the main form sees the
-                // new values even if the write fails. Both helpers log their own errors, so the
-                // success message and close still happen.
+                // new values even if the write fails. A failed write is rethrown, so the form
+                // shows the failure and stays open.
                 this.SetStateByControl();
                 this.SaveConfigValues();
                 MessageBox.Show("保存成功!");
@@ -117,6 +117,7 @@ namespace JD_MJQMember
             catch (Exception ex)
             {
                 MyLog.WriteErrorLog(ex.ToString());
+                MessageBox.Show("保存失败!");
             }
         }
 
@@ -203,6 +204,7 @@ namespace JD_MJQMember
             catch (Exception ex)
             {
                 MyLog.WriteErrorLog(ex.ToString());
+                throw;
             }
         }
     }

@@ -64,7 +64,7 @@ namespace JD_MJQMember.Tests
         }
 
         [Fact]
-        public void UnopenableConfigIsLoggedAndValuesStillUpdated()
+        public void UnopenableConfigShowsFailureKeepsFormOpenAndIsLogged()
         {
             string log = Path.Combine(Application.StartupPath, "Error.log");
             File.Delete(log);
@@ -76,7 +76,8 @@ namespace JD_MJQMember.Tests
                 {
                     exp.Show();
                     Ui.Find<RadioButton>(exp, "radExpExcel").Checked = true;
-                    Assert.Equal("保存成功!", Ui.Message(Ui.Find<Button>(exp, "btnSave").PerformClick));
+                    Assert.Equal("保存失败!", Ui.Message(Ui.Find<Button>(exp, "btnSave").PerformClick));
+                    Assert.True(exp.Visible);
                 }
                 Assert.Equal("xls", frmMain._ExpInfo.FileType);
                 Assert.Contains("FileNotFoundException", File.ReadAllText(log));
