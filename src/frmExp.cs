@@ -107,8 +107,8 @@ namespace JD_MJQMember
             try
             {
                 // Updates the shared settings before writing the file, so the main form sees the
-                // new values even if the write fails. A failed write is rethrown, so the form
-                // shows the failure and stays open.
+                // new values even if the write fails. A failed write is logged once, below, and
+                // the form shows the failure and stays open.
                 this.SetStateByControl();
                 this.SaveConfigValues();
                 MessageBox.Show("保存成功!");
@@ -186,26 +186,18 @@ namespace JD_MJQMember
         /// </summary>
         private void SaveConfigValues()
         {
-            try
-            {
-                // Config.db beside the executable is written through XmlHelper. Each value goes
-                // under Config/ExpInfo, keyed by its property name.
-                XmlHelper xml = new XmlHelper();
-                xml.FilePath = Application.StartupPath + "\\Config.db";
-                xml.OpenXML();
-                xml.SetXmlNodeValue("Config/ExpInfo", "FileType", frmMain._ExpInfo.FileType);
-                xml.SetXmlNodeValue("Config/ExpInfo", "FileFormat", frmMain._ExpInfo.FileFormat);
-                xml.SetXmlNodeValue("Config/ExpInfo", "Nick", frmMain._ExpInfo.Nick);
-                xml.SetXmlNodeValue("Config/ExpInfo", "Gender", frmMain._ExpInfo.Gender);
-                xml.SetXmlNodeValue("Config/ExpInfo", "Age", frmMain._ExpInfo.Age);
-                xml.SetXmlNodeValue("Config/ExpInfo", "FilePath", frmMain._ExpInfo.FilePath);
-                xml.SaveXmlDocument();
-            }
-            catch (Exception ex)
-            {
-                MyLog.WriteErrorLog(ex.ToString());
-                throw;
-            }
+            // Config.db beside the executable is written through XmlHelper. Each value goes
+            // under Config/ExpInfo, keyed by its property name.
+            XmlHelper xml = new XmlHelper();
+            xml.FilePath = Application.StartupPath + "\\Config.db";
+            xml.OpenXML();
+            xml.SetXmlNodeValue("Config/ExpInfo", "FileType", frmMain._ExpInfo.FileType);
+            xml.SetXmlNodeValue("Config/ExpInfo", "FileFormat", frmMain._ExpInfo.FileFormat);
+            xml.SetXmlNodeValue("Config/ExpInfo", "Nick", frmMain._ExpInfo.Nick);
+            xml.SetXmlNodeValue("Config/ExpInfo", "Gender", frmMain._ExpInfo.Gender);
+            xml.SetXmlNodeValue("Config/ExpInfo", "Age", frmMain._ExpInfo.Age);
+            xml.SetXmlNodeValue("Config/ExpInfo", "FilePath", frmMain._ExpInfo.FilePath);
+            xml.SaveXmlDocument();
         }
     }
 }
